@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 using System.Runtime.Serialization.Formatters.Binary;
 namespace SaveGame
 {
-    static class SaveGame
+    public static class SaveGame
     {
         [return: MarshalAs(UnmanagedType.LPWStr)]
         public static string SaveGameToMyDocuments([MarshalAs(UnmanagedType.LPWStr)] string FolderName,
