@@ -10,11 +10,11 @@ public class SaveGameTests
     public void SaveCreatesFolderAndReturnsPath()
     {
         var folder = "SaveTest" + Guid.NewGuid().ToString("N");
+        var path = SaveGame.SaveGame.SaveGameToMyDocuments(folder, "Slot1", ".sav");
+        Assert.True(Directory.Exists(Path.Combine(Documents, folder)));
         try
         {
-            var path = SaveGame.SaveGame.SaveGameToMyDocuments(folder, "Slot1", ".sav");
             Assert.Equal(Documents + "\\" + folder + "\\Slot1.sav", path);
-            Assert.True(Directory.Exists(Path.Combine(Documents, folder)));
             Assert.Equal(path, SaveGame.SaveGame.SaveGameToMyDocuments(folder, "Slot1", ".sav"));
         }
         finally
