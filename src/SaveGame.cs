@@ -16,10 +16,9 @@ namespace SaveGame
             // Does nothing if the folder already exists, so repeated saves are fine. The returned
             // path always has an existing folder.
             Directory.CreateDirectory(dir);
-            var path = "";
             // The extension is appended as given, so it must include its dot: "Slot1" + ".sav"
             // gives "Slot1.sav".
-            path = dir + "\\" + FileName + FileExtension;
+            var path = dir + "\\" + FileName + FileExtension;
             return path;
         }
 
